@@ -24,7 +24,7 @@ namespace Defect_Analysis
         /// </summary>
         public static string GetThisExecutableDirectory()
         {
-            return Path.GetDirectoryName(typeof(IniFileHelper).Assembly.Location) + Path.DirectorySeparatorChar;
+            return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
         }
 
         /// <summary>
