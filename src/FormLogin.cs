@@ -33,13 +33,13 @@ namespace Defect_Analysis
             if (Password.Check(level, txtPassword.Text))
             {
                 currentAccessLevel = level;
+                DialogResult = DialogResult.OK;
             }
             else
             {
                 // The dialog stays open with the level it was opened with.
                 MessageBox.Show("Wrong password, please retry!", "Login", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtPassword.Clear();
-                DialogResult = DialogResult.None;
             }
         }
     }

@@ -44,13 +44,12 @@ namespace Defect_Analysis
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (listBoxConfig.SelectedIndex < 0)
+            if (listBoxConfig.SelectedIndex >= 0)
             {
-                DialogResult = DialogResult.None;
-                return;
+                StrSelectedConfigName = listBoxConfig.SelectedItem.ToString();
+                SelectedConfigNumber = configNumbers[listBoxConfig.SelectedIndex];
+                DialogResult = DialogResult.OK;
             }
-            StrSelectedConfigName = listBoxConfig.SelectedItem.ToString();
-            SelectedConfigNumber = configNumbers[listBoxConfig.SelectedIndex];
         }
     }
 }

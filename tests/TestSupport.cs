@@ -140,7 +140,9 @@ namespace Defect_Analysis.Tests
                 top.Close();
                 return;
             }
-            answers.Dequeue()(top);
+            // Posted, not called: a window that the answer opens must not run inside this tick,
+            // or the timer would not tick again to answer it.
+            top.BeginInvoke(answers.Dequeue(), top);
         }
 
         public bool Done
@@ -184,7 +186,7 @@ namespace Defect_Analysis.Tests
             };
         }
 
-        /// <summary>Sets the program's own dialog's controls by name, then presses the button.</summary>
+        /// <summary>Sets the controls of one of the program's dialogs by name, then presses the button.</summary>
         public static Action<Form> Fill(string button, params (string control, object value)[] values)
         {
             return f =>
@@ -194,7 +196,11 @@ namespace Defect_Analysis.Tests
                     Control c = Find<Control>(f, x => x.Name == control);
                     if (c is ListControl list)
                     {
-                        list.SelectedIndex = list is ComboBox box ? box.Items.IndexOf(value) : ((ListBox)list).Items.IndexOf(value);
+                        list.SelectedIndex = list is ComboBox combo ? combo.Items.IndexOf(value) : ((ListBox)list).Items.IndexOf(value);
+                    }
+                    else if (c is CheckBox box)
+                    {
+                        box.Checked = (bool)value;
                     }
                     else
                     {
