@@ -64,7 +64,7 @@ namespace Defect_Analysis
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FormSelectConfig";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Select Config";
             this.Load += new System.EventHandler(this.FormSelectConfig_Load);
             this.ResumeLayout(false);

@@ -19,13 +19,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
 {
     public enum SeriesChartType { Point, Spline, Column, StackedColumn }
 
-    public enum ChartDashStyle { NotSet, Dash, DashDot, DashDotDot, Dot, Solid }
+    public enum ChartDashStyle { NotSet, Dash, Solid }
 
-    public enum MarkerStyle { None, Square, Circle, Diamond, Triangle, Cross, Star4, Star5, Star6, Star10 }
+    public enum MarkerStyle { None, Circle, Cross, Star5 }
 
-    public enum ChartColorPalette { None, Bright, Grayscale, Excel, Light, Pastel, EarthTones, SemiTransparent, Berry, Chocolate, Fire, SeaGreen, BrightPastel }
+    public enum ChartColorPalette { None, Bright, Pastel }
 
-    public enum ChartImageFormat { Jpeg, Png, Bmp, Tiff, Gif, Emf, EmfDual, EmfPlus }
+    public enum ChartImageFormat { Png }
 
     public class ChartNamedElement
     {
@@ -210,7 +210,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public ChartNamedElementCollection<Legend> Legends { get; }
         public ChartNamedElementCollection<Series> Series { get; }
         public ChartNamedElementCollection<Title> Titles { get; }
-        public ChartColorPalette Palette { get; set; } = ChartColorPalette.BrightPastel;
+        public ChartColorPalette Palette { get; set; } = ChartColorPalette.Bright;
 
         public Chart()
         {
