@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -95,8 +94,7 @@ namespace Defect_Analysis.Tests
             Click("loadSingleToolStripMenuItem", OpenFile(report));
             Assert.Equal(2, Main.typeCollection[0].Count);
             Assert.Single(Main.defectJudge);
-            Color judge = ((Bitmap)Get<PictureBox>("picJudgeResult").Image).GetPixel(10, 10);
-            Assert.True(judge.R > judge.G);
+            Assert.False(JudgePassed());
         }
 
         [Fact]

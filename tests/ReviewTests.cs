@@ -88,12 +88,6 @@ namespace Defect_Analysis.Tests
             Assert.True(JudgePassed());
         }
 
-        private bool JudgePassed()
-        {
-            Color c = ((Bitmap)Get<PictureBox>("picJudgeResult").Image).GetPixel(10, 10);
-            return c.G > c.R;
-        }
-
         [Fact]
         public void SaveSingleReportWritesReportSummaryAndImages()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -53,6 +54,13 @@ namespace Defect_Analysis.Tests
         protected void Set(string name, object value)
         {
             typeof(FormMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Main, value);
+        }
+
+        /// <summary>The judge picture: the green placeholder for pass, the red one for fail.</summary>
+        protected bool JudgePassed()
+        {
+            Color c = ((Bitmap)Get<PictureBox>("picJudgeResult").Image).GetPixel(10, 10);
+            return c.G > c.R;
         }
 
         /// <summary>
