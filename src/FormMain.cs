@@ -1430,6 +1430,7 @@ namespace Defect_Analysis
                 }
 
                 FileInfo[] files = theFolder.GetFiles();
+                SortAsFileName(ref files);
 
                 string strLogPath = theFolder.FullName;
 

@@ -18,7 +18,7 @@ namespace Defect_Analysis.Tests
             get { return Get<WaferLotInfo>("mWaferLot"); }
         }
 
-        // The folder's entries come in the order the file system gives them.
+        // Load Batch lists the folders' entries in the order the file system gives them.
         private string[] WaferList
         {
             get { return Get<ListBox>("listBoxWaferList").Items.Cast<string>().OrderBy(w => w).ToArray(); }
@@ -68,11 +68,13 @@ namespace Defect_Analysis.Tests
         }
 
         [Fact]
-        public void LoadMultiReportsListsEveryReportOfTheFolder()
+        public void LoadMultiReportsListsEveryReportOfTheFolderInNameOrder()
         {
+            WriteReport(Temp, "W03", "150,150,Scratch,3");
             LoadMultiReports();
 
-            Assert.Equal(new[] { "W01", "W02" }, WaferList);
+            Assert.Equal(new[] { "W01", "W02", "W03" }, Get<ListBox>("listBoxWaferList").Items.Cast<string>());
+            Assert.Equal(new[] { "W01", "W02", "W03" }, Lot.lotInfo.Select(w => w.strWaferID));
             Assert.Equal(Path.Combine(Temp, "W02_DefectReport.csv"), Wafer("W02").strDefectReportFilePath);
             Assert.Equal(Temp + "\\W02_New\\W02_DefectSummary_New.csv", Wafer("W02").strDefectSummaryPostProcessingFilePath);
         }
