@@ -104,6 +104,34 @@ namespace Defect_Analysis
             currentAccessLevel = Password.AccessLevel.Operator;
             UpdateAccessLevelinUI();
         }
+
+        /// <summary>
+        /// Builds the type list, map series, histogram series and table columns again for the
+        /// current settings, after Select Config or Setting has replaced them.
+        /// </summary>
+        private void ReinitializeDisplay()
+        {
+            defectTypeCnt = mConfigHelper.TypeSetting.Count(t => !t.isNull);
+            binCnt = mConfigHelper.BinLimit.Count(b => b.isEnabled);
+
+            listBoxDefectType.Items.Clear();
+            chartDefectMap.Series.Clear();
+            chartDefectMap.Titles.Clear();
+            chartStatistics.Series.Clear();
+            chartStatistics.Legends.Clear();
+            chartStatistics.Titles.Clear();
+            dgvStatiticsTable.Rows.Clear();
+            dgvStatiticsTable.Columns.Clear();
+
+            InitializeDefectTypeSelector();
+            InitializeScatterMapChart();
+            InitializeStackColumnChart();
+            InitializeDataGrid();
+
+            // The shown defects are counted again by the new types and bins, so the size filter
+            // and ROI index lists that match the new layout.
+            AnalyzeDefect();
+        }
         #endregion
 
         #region Config Init and DataStructure
@@ -385,8 +413,8 @@ namespace Defect_Analysis
         /// <summary>
         /// Fixes the series order the rest of the form relies on. Series[0] is the wafer edge and
         /// Series[1] is the edge-exclusion circle, both bound by index later. Then come one series
-        /// per configured type, named by type, and finally "TopJudge". Since it runs once at
-        /// startup, types and bins from a later config change do not add or remove series.
+        /// per configured type, named by type, and finally "TopJudge". It runs at startup and
+        /// again from ReinitializeDisplay after a config change.
         /// </summary>
         private void InitializeScatterMapChart()
         {
@@ -854,9 +882,10 @@ namespace Defect_Analysis
             defectAll.Clear();
             strDefectReportHeadLines = new List<string>();
 
-            StreamReader srFileToRead = new StreamReader(piece.strDefectReportFilePath);
+            StreamReader srFileToRead = null;
             try
             {
+                srFileToRead = new StreamReader(piece.strDefectReportFilePath);
                 string strReadLine = srFileToRead.ReadLine();
                 strDefectReportHeadLines.Add(strReadLine);
                 string[] strField = strReadLine.Split(',');
@@ -929,9 +958,16 @@ namespace Defect_Analysis
             }
             catch (Exception ee)
             {
-                // Any read or parse error shows a warning. The defects read before the error stay
-                // in defectAll and are still processed by the caller.
+                // Any open, read or parse error shows a warning. The defects read before the error
+                // stay in defectAll and are still processed by the caller.
                 MessageBox.Show("Wrong data file or format" + ee, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            finally
+            {
+                if (srFileToRead != null)
+                {
+                    srFileToRead.Close();
+                }
             }
         }
 
@@ -1027,8 +1063,8 @@ namespace Defect_Analysis
         {
             // Open Setting menu
             FormSetting formSetting = new FormSetting();
-            // Values replace the in-memory config only. Nothing is written to the ini here, and
-            // the charts and list built at startup keep their series and items.
+            // Values replace the in-memory config only. Nothing is written to the ini here; the
+            // type list, charts and table are built again for them.
             if (formSetting.ShowDialog() == DialogResult.OK)
             {
                 mConfigHelper.WaferCenterX = formSetting.WaferCenterX;
@@ -1044,6 +1080,8 @@ namespace Defect_Analysis
 
                 mConfigHelper.SizeThres = formSetting.SizeThres;
                 mConfigHelper.CountLimit = formSetting.CountLimit;
+
+                ReinitializeDisplay();
             }
         }
 
@@ -1060,6 +1098,7 @@ namespace Defect_Analysis
                 mMainConfigIniFile.IniWriteValue("Config", "Default", selectedConfigIndex.ToString());
                 // Loading New Config
                 LoadSettingFromConfig();
+                ReinitializeDisplay();
             }
         }
 
@@ -1150,7 +1189,12 @@ namespace Defect_Analysis
         {
              //Do new processed Defect data and new image all together
 
-            
+            if (selectedPiece == null || selectedPiece.strDefectReportPostProcessingFilePath == null)
+            {
+                MessageBox.Show("Please load a wafer first!");
+                return;
+            }
+
             reportPath = selectedPiece.strDefectReportPostProcessingFilePath;
             summaryPath = selectedPiece.strDefectSummaryPostProcessingFilePath;
             mapPath = selectedPiece.strDefectMapFilePath;
@@ -1339,8 +1383,8 @@ namespace Defect_Analysis
                             }
 
 
-                            // If a log folder has no DefectReport file, the wafer is still added,
-                            // but with no report path or wafer ID.
+                            // If a log folder has no DefectReport file, the slot has no wafer to
+                            // list and is left out.
                             foreach (FileInfo file1 in fileSlotFilenames)
                             {
                                 if (file1.Name.Contains("DefectReport"))
@@ -1362,7 +1406,10 @@ namespace Defect_Analysis
                                 }
                             }
 
-                            mWaferLot.lotInfo.Add(wafer);
+                            if (wafer.strDefectReportFilePath != null)
+                            {
+                                mWaferLot.lotInfo.Add(wafer);
+                            }
                         }
                     }
                 }
@@ -1496,6 +1543,12 @@ namespace Defect_Analysis
 
         private void btnApplySizeFilter_Click(object sender, EventArgs e)
         {
+            if (selectedPiece == null)
+            {
+                MessageBox.Show("Please load a wafer first!");
+                return;
+            }
+
             string lowInput = txtSizeFilterLow.Text;
             string highInput = txtSizeFilterHigh.Text;
 
@@ -1693,11 +1746,9 @@ namespace Defect_Analysis
                 // Progress is reported before the count advances. For example, 4 wafers report 0,
                 // 25, 50 and 75, and completion is signalled only by RunWorkerCompleted.
                 int prog = poolCnt * 100 / mWaferLot.lotInfo.Count;
-                batchProcessWorker.ReportProgress(prog, "0");
-
-                // The pause gives the UI-thread progress handler time to render and save this
-                // wafer's images before the next wafer replaces the shared data and paths.
-                Thread.Sleep(1000);
+                // Invoke waits until the UI thread has rendered and saved this wafer's images, so
+                // the next wafer cannot replace the shared data and paths before that.
+                this.Invoke(new Action(() => Work_ProgressChanged(batchProcessWorker, new ProgressChangedEventArgs(prog, "0"))));
 
                 #endregion
 
@@ -1736,6 +1787,11 @@ namespace Defect_Analysis
         {
             progress.Close();
 
+            if (e.Error != null)
+            {
+                MessageBox.Show("The data processing failed: " + e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             MessageBox.Show("The data processing is completed!");
         }
         #endregion
@@ -1819,31 +1875,33 @@ namespace Defect_Analysis
                 int s1 = 0, s2 = 0, s3 = 0, s4 = 0, s5 = 0, s6 = 0, s7 = 0, s8 = 0, s9 = 0, s10 = 0, s11 = 0;
 
                 List<DefectInfo> tmp = new List<DefectInfo>();
-                // Assumes type slot 0 is the top type and slot 1 the bottom type. The bands are
-                // [0.3,1), [1,5) and [5,1000).
-                tmp = typeCollection[0].FindAll(filt => (filt.size >= 0.3) && (filt.size < 1));
+                // Type slot 0 is the top type and slot 1 the bottom type; a config with fewer types
+                // counts none for the missing ones. The bands are [0.3,1), [1,5) and [5,1000).
+                List<DefectInfo> top = defectTypeCnt > 0 ? typeCollection[0] : new List<DefectInfo>();
+                List<DefectInfo> bottom = defectTypeCnt > 1 ? typeCollection[1] : new List<DefectInfo>();
+                tmp = top.FindAll(filt => (filt.size >= 0.3) && (filt.size < 1));
                 s1 = tmp.Count;
                 cr.Add(s1.ToString());
                 tmp.Clear();
-                tmp = typeCollection[0].FindAll(filt => (filt.size >= 1) && (filt.size < 5));
+                tmp = top.FindAll(filt => (filt.size >= 1) && (filt.size < 5));
                 s2 = tmp.Count;
                 cr.Add(s2.ToString());
                 tmp.Clear();
-                tmp = typeCollection[0].FindAll(filt => (filt.size >= 5) && (filt.size < 1000));
+                tmp = top.FindAll(filt => (filt.size >= 5) && (filt.size < 1000));
                 s3 = tmp.Count;
                 cr.Add(s3.ToString());
                 s4 = s1 + s2 + s3;
                 cr.Add(s4.ToString());
                 tmp.Clear();
-                tmp = typeCollection[1].FindAll(filt => (filt.size >= 0.3) && (filt.size < 1));
+                tmp = bottom.FindAll(filt => (filt.size >= 0.3) && (filt.size < 1));
                 s5 = tmp.Count;
                 cr.Add(s5.ToString());
                 tmp.Clear();
-                tmp = typeCollection[1].FindAll(filt => (filt.size >= 1) && (filt.size < 5));
+                tmp = bottom.FindAll(filt => (filt.size >= 1) && (filt.size < 5));
                 s6 = tmp.Count;
                 cr.Add(s6.ToString());
                 tmp.Clear();
-                tmp = typeCollection[1].FindAll(filt => (filt.size >= 5) && (filt.size < 1000));
+                tmp = bottom.FindAll(filt => (filt.size >= 5) && (filt.size < 1000));
                 s7 = tmp.Count;
                 cr.Add(s7.ToString());
                 s8 = s5 + s6 + s7;
@@ -1896,6 +1954,11 @@ namespace Defect_Analysis
         private void BgW_BatchSummary_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             progress.Close();
+            if (e.Error != null)
+            {
+                MessageBox.Show("The data processing failed: " + e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             MessageBox.Show("The data processing is completed!");
         }
         #endregion

@@ -977,9 +977,12 @@ this.BinLimit[j].isEnabled = true;
 string text3 = this.txtLow[j].Text;
 string text4 = this.txtHigh[j].Text;
 // An empty box and "NA" both mean no limit, which matches what UpdateUI shows for a missing limit,
-// so values survive a round trip. A low limit is checked first, so a bin with both boxes empty
-// ends up as NoLowLimit.
-if (string.IsNullOrEmpty(text3) || text3 == "NA")
+// so values survive a round trip. A bin with neither limit bounds nothing and is left unused.
+if ((string.IsNullOrEmpty(text3) || text3 == "NA") && (string.IsNullOrEmpty(text4) || text4 == "NA"))
+{
+this.BinLimit[j].isEnabled = false;
+}
+else if (string.IsNullOrEmpty(text3) || text3 == "NA")
 {
 this.BinLimit[j].type = LimitType.NoLowLimit;
 this.BinLimit[j].low = null;
@@ -1098,7 +1101,8 @@ iniFileHelper.IniWriteValue("Setting", "Bin" + (j + 1).ToString(), "");
 for (int k = 0; k < 10; k++)
 {
 string strType = this.DefectTypeSetting[k].strType;
-if (!string.IsNullOrEmpty(strType))
+// A row marked null is written empty, even though the slot still holds its old name.
+if (!this.DefectTypeSetting[k].isNull)
 {
 string text2 = this.DefectTypeSetting[k].isEnabled ? "1" : "0";
 string text3 = (!this.DefectTypeSetting[k].exclusionSize.HasValue) ? "" : this.DefectTypeSetting[k].exclusionSize.ToString();

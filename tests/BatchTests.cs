@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -29,12 +30,16 @@ namespace Defect_Analysis.Tests
             return Lot.lotInfo.Single(w => w.strWaferID == id);
         }
 
-        /// <summary>selected folder / lot folder / slot folder / log / report files</summary>
+        /// <summary>
+        /// selected folder / lot folder / slot folder / log / report files; slot P_09_a has no
+        /// report yet.
+        /// </summary>
         private void LoadBatch()
         {
             WriteReport(Path.Combine(Temp, "LOT1", "P_07_a", "log"), "W07", "100,100,Top Particle,2");
             File.WriteAllText(Path.Combine(Temp, "LOT1", "P_07_a", "log", "W07_DefectSummary.csv"), "");
             WriteReport(Path.Combine(Temp, "LOT1", "P08", "log"), "W08", "100,100,Scratch,2", "110,100,Scratch,3");
+            Directory.CreateDirectory(Path.Combine(Temp, "LOT1", "P_09_a", "log"));
             Set("strLogFolderPath", Temp);
             Click("batchToolStripMenuItem", Press("OK"));
         }
@@ -99,7 +104,13 @@ namespace Defect_Analysis.Tests
         {
             LoadBatch();
 
-            Click("saveBatchToolStripMenuItem", Press("OK"));
+            using (DialogDriver driver = new DialogDriver(Press("OK")))
+            {
+                Get<ToolStripMenuItem>("saveBatchToolStripMenuItem").PerformClick();
+                // The window is busy for a while: each wafer still gets its own images.
+                Thread.Sleep(2500);
+                PumpUntil(() => driver.Done);
+            }
 
             Form progress = Get<Form>("progress");
             Assert.True(progress.IsDisposed);
@@ -113,6 +124,13 @@ namespace Defect_Analysis.Tests
             Assert.Equal(new[] { "1,10000,10000,7,Scratch,2", "2,11000,10000,7,Scratch,3" },
                 File.ReadAllLines(Path.Combine(Temp, "LOT1/P08/log/W08_New/W08_DefectReport_New.csv")).Skip(7));
             Assert.Equal("Total,0,0,2", File.ReadAllLines(Path.Combine(Temp, "LOT1/P08/log/W08_New/W08_DefectSummary_New.csv")).Last());
+        }
+
+        [Fact]
+        public void BatchJobsWithNoWaferLoadedReportAnErrorNotCompletion()
+        {
+            Assert.Contains("MessageBoxForm:Error", Click("saveBatchToolStripMenuItem", Press("OK")).Answered);
+            Assert.Contains("MessageBoxForm:Error", Click("ExportBatchSummarytoolStripMenuItem", Press("OK")).Answered);
         }
 
         [Fact]

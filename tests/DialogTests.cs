@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
 using static Defect_Analysis.Tests.DialogDriver;
 
@@ -70,6 +71,7 @@ namespace Defect_Analysis.Tests
         [Fact]
         public void SelectConfigSwitchesToTheChosenConfigAndMakesItTheDefault()
         {
+            new IniFileHelper(ExeDir + "200mm.ini").IniWriteValue("Setting", "DefectType4", "1,Haze,");
             object preselected = null;
             Click("selectConfigToolStripMenuItem", f =>
             {
@@ -81,18 +83,36 @@ namespace Defect_Analysis.Tests
             Assert.Equal("2", new IniFileHelper(ExeDir + "Config.ini").IniReadValue("Config", "Default"));
             Assert.Equal(10000, FormMain.mConfigHelper.WaferRadius);
             Assert.Equal(100, FormMain.mConfigHelper.PinPos[0].x);
+
+            // The type list, map, histogram and table follow the new config.
+            Assert.Equal(new[] { "Top Particle", "Bottom Particle", "Scratch", "Haze", "Top>1um" }, Get<CheckedListBox>("listBoxDefectType").Items.Cast<string>());
+            Chart map = Get<Chart>("chartDefectMap");
+            Assert.Equal(200, map.Series[0].Points.Max(p => p.XValue), 6);
+            Click("loadSingleToolStripMenuItem", OpenFile(WriteReport(Temp, "W01", "100,100,Haze,2")));
+            Assert.Single(map.Series["Haze"].Points);
+            Assert.Equal(5, Get<DataGridView>("dgvStatiticsTable").Columns.Count);
+            Assert.Equal(4, Get<Chart>("chartStatistics").Series[0].Points.Count);
         }
 
         [Fact]
         public void SettingOkPutsTheBoxesIntoTheSettingsOfTheNextLoad()
         {
             LoginAsEngineer();
-            Click("settingToolStripMenuSetting", Fill("OK", ("txtSizeThreshold", "3"), ("txtCountLimit", "1"), ("ckbPin1Enabled", false)));
+            string report = WriteReport(Temp, "W01", "150,20,Top Particle,2", "100,100,Top Particle,3", "100,100,Haze,2");
+            Click("loadSingleToolStripMenuItem", OpenFile(report));
+            Click("settingToolStripMenuSetting", Fill("OK", ("txtSizeThreshold", "3"), ("txtCountLimit", "1"), ("ckbPin1Enabled", false),
+                ("txtDefectType4", "Haze"), ("ckbType4Enabled", true)));
+
+            // The size filter of the wafer on screen already goes by the new types.
+            Get<TextBox>("txtSizeFilterLow").Text = "1";
+            Get<Button>("btnApplySizeFilter").PerformClick();
+            Assert.Single(Get<Chart>("chartDefectMap").Series["Haze"].Points);
 
             Assert.Equal(3, FormMain.mConfigHelper.SizeThres);
-            string report = WriteReport(Temp, "W01", "150,20,Top Particle,2", "100,100,Top Particle,3");
             Click("loadSingleToolStripMenuItem", OpenFile(report));
             Assert.Equal(2, Main.typeCollection[0].Count);
+            Assert.Single(Get<Chart>("chartDefectMap").Series["Haze"].Points);
+            Assert.Equal("Haze", Get<CheckedListBox>("listBoxDefectType").Items[3]);
             Assert.Single(Main.defectJudge);
             Assert.False(JudgePassed());
         }
@@ -133,6 +153,27 @@ namespace Defect_Analysis.Tests
             CheckedListBox types = Get<CheckedListBox>("listBoxDefectType");
             Assert.Equal(new[] { "Top Particle", "Bottom Particle", "Haze", "Top>1um" }, types.CheckedItems.Cast<string>());
             Assert.Equal(5, types.Items.Count);
+        }
+
+        [Fact]
+        public void SettingSaveWritesAClearedTypeAndATickedBinWithNoLimitsAsUnused()
+        {
+            LoginAsEngineer();
+            Click("settingToolStripMenuSetting", f =>
+            {
+                try
+                {
+                    Fill("Save", ("txtDefectType3", ""), ("ckbBin6Enabled", true), ("txtBin6Low", ""), ("txtBin6High", "NA"))(f);
+                }
+                finally
+                {
+                    Press("Cancel")(f);
+                }
+            });
+
+            IniFileHelper saved = new IniFileHelper(ExeDir + "300mm.ini");
+            Assert.Equal("", saved.IniReadValue("Setting", "DefectType3"));
+            Assert.Equal("", saved.IniReadValue("Setting", "Bin6"));
         }
 
         private string[] Roi(string xFrom, string xTo, string yFrom, string yTo, params Action<Form>[] messages)

@@ -115,6 +115,19 @@ namespace Defect_Analysis.Tests
         }
 
         [Fact]
+        public void SaveSingleWithNoReportLoadedOnlyShowsAMessage()
+        {
+            Click("saveSingleToolStripMenuItem", Press("OK"));
+
+            // A csv without "DefectReport" in its name gives a warning and no wafer to save.
+            string plain = Path.Combine(Temp, "W01.csv");
+            File.Move(WriteReport(Temp, "W01", "100,100,Top Particle,2"), plain);
+            Assert.Contains("MessageBoxForm:Warning", Click("loadSingleToolStripMenuItem", OpenFile(plain), Press("OK")).Answered);
+            Click("saveSingleToolStripMenuItem", Press("OK"));
+            Assert.Empty(Directory.GetDirectories(Temp));
+        }
+
+        [Fact]
         public void PinSquaresDropOnlyDefectsStrictlyInside()
         {
             LoadSingle("145.1,24.9,Top Particle,2", "154.9,15.1,Top Particle,2", "145,20,Top Particle,2", "150,25,Top Particle,2", "40,219,Scratch,5", "263,210,Scratch,5");
@@ -182,6 +195,12 @@ namespace Defect_Analysis.Tests
         [Fact]
         public void SizeFilterRedrawsTheMapWithTheDefectsInRange()
         {
+            // Before a wafer is loaded it only shows a message.
+            using (new DialogDriver(Press("OK")))
+            {
+                Get<Button>("btnApplySizeFilter").PerformClick();
+            }
+
             LoadSingle("100,100,Top Particle,0.5", "101,100,Top Particle,1", "102,100,Top Particle,2", "103,100,Scratch,7");
             Chart map = Get<Chart>("chartDefectMap");
             Func<string, string, double[]> filter = (low, high) =>
