@@ -720,25 +720,25 @@ string executableDirectory = IniFileHelper.GetThisExecutableDirectory();
 // Config holds Default and the config names under keys "1" to "10".
 string filePath = executableDirectory + "Config.ini";
 IniFileHelper iniFileHelper = new IniFileHelper(filePath);
-string s = iniFileHelper.IniReadValue("Config", "Default");
+string defaultConfig = iniFileHelper.IniReadValue("Config", "Default");
 for (int i = 0; i < 10; i++)
 {
-string text = iniFileHelper.IniReadValue("Config", (i + 1).ToString());
-if (!string.IsNullOrEmpty(text))
+string configName = iniFileHelper.IniReadValue("Config", (i + 1).ToString());
+if (!string.IsNullOrEmpty(configName))
 {
-this.cmbConfigList.Items.Add(text);
+this.cmbConfigList.Items.Add(configName);
 }
 }
 // Default is a 1-based config number. A value that is not numeric throws FormatException before
 // any setting is read.
-this.defaultConfigNumber = Convert.ToInt16(s);
+this.defaultConfigNumber = Convert.ToInt16(defaultConfig);
 // The combo holds only non-empty names, in key order. Index n-1 matches key n only while every
 // lower-numbered key has a name. If the combo has fewer than n items, SelectedItem is null and the
 // next line throws.
 this.cmbConfigList.SelectedIndex = this.defaultConfigNumber - 1;
-string text2 = this.cmbConfigList.SelectedItem.ToString();
+string selectedConfigName = this.cmbConfigList.SelectedItem.ToString();
 // Each named config is stored in its own file next to the executable, called the name plus ".ini".
-string file = executableDirectory + text2 + ".ini";
+string file = executableDirectory + selectedConfigName + ".ini";
 this.ReadSettingFromConfigFile(file);
 this.UpdateUI();
 }
@@ -817,8 +817,8 @@ this.txtCountLimit.Text = this.countLimit.ToString();
 private void btnLoadConfig_Click(object sender, EventArgs e)
 {
 string executableDirectory = IniFileHelper.GetThisExecutableDirectory();
-string text = this.cmbConfigList.SelectedItem.ToString();
-string file = executableDirectory + text + ".ini";
+string selectedConfigName = this.cmbConfigList.SelectedItem.ToString();
+string file = executableDirectory + selectedConfigName + ".ini";
 this.ReadSettingFromConfigFile(file);
 this.UpdateUI();
 }
@@ -832,17 +832,15 @@ this.WaferRadius = Convert.ToDouble(iniFileHelper.IniReadValue("Setting", "Wafer
 this.PinSize = Convert.ToDouble(iniFileHelper.IniReadValue("Setting", "PinSize"));
 for (int i = 0; i < 10; i++)
 {
-int num = i + 1;
-string text = iniFileHelper.IniReadValue("Setting", "Pin" + num.ToString() + "X");
-num = i + 1;
-string text2 = iniFileHelper.IniReadValue("Setting", "Pin" + num.ToString() + "Y");
+string pinX = iniFileHelper.IniReadValue("Setting", "Pin" + (i + 1) + "X");
+string pinY = iniFileHelper.IniReadValue("Setting", "Pin" + (i + 1) + "Y");
 // A pin counts as enabled only when both X and Y are present. If either is empty, any stored
 // coordinate is ignored.
-if (!(string.IsNullOrEmpty(text) || string.IsNullOrEmpty(text2)))
+if (!(string.IsNullOrEmpty(pinX) || string.IsNullOrEmpty(pinY)))
 {
 this.PinPos[i].isEnabled = true;
-this.PinPos[i].x = Convert.ToDouble(text);
-this.PinPos[i].y = Convert.ToDouble(text2);
+this.PinPos[i].x = Convert.ToDouble(pinX);
+this.PinPos[i].y = Convert.ToDouble(pinY);
 }
 else
 {
@@ -851,27 +849,23 @@ this.PinPos[i].isEnabled = false;
 }
 // Only the exact text "1" enables edge exclusion. Any other value, including a missing key,
 // disables it.
-this.EdgeExclusionEnabled = ((!(iniFileHelper.IniReadValue("Setting", "EnableEdgeExclusion") == "1")) ? 0 : 1) != 0;
+this.EdgeExclusionEnabled = iniFileHelper.IniReadValue("Setting", "EnableEdgeExclusion") == "1";
 this.EdgeExclusion = Convert.ToDouble(iniFileHelper.IniReadValue("Setting", "EdgeExclusion"));
 for (int j = 0; j < 10; j++)
 {
-int num = j + 1;
-string text3 = iniFileHelper.IniReadValue("Setting", "DefectType" + num.ToString());
-if (!string.IsNullOrEmpty(text3))
+string typeValue = iniFileHelper.IniReadValue("Setting", "DefectType" + (j + 1));
+if (!string.IsNullOrEmpty(typeValue))
 {
 this.DefectTypeSetting[j].isNull = false;
 // The value has the form "enabled,name,exclusion", for example "1,Particle,50" or "0,Particle,".
 // All three fields are required, and a name containing a comma shifts the fields.
-string[] array = text3.Split(new char[]
-{
-','
-});
+string[] fields = typeValue.Split(',');
 // Only "1" marks the type as enabled, the same rule used for the edge-exclusion flag.
-this.DefectTypeSetting[j].isEnabled = ((!(array[0] == "1")) ? 0 : 1) != 0;
-this.DefectTypeSetting[j].strType = array[1];
-if (!string.IsNullOrEmpty(array[2]))
+this.DefectTypeSetting[j].isEnabled = fields[0] == "1";
+this.DefectTypeSetting[j].strType = fields[1];
+if (!string.IsNullOrEmpty(fields[2]))
 {
-this.DefectTypeSetting[j].exclusionSize = new double?(Convert.ToDouble(array[2]));
+this.DefectTypeSetting[j].exclusionSize = Convert.ToDouble(fields[2]);
 }
 else
 {
@@ -885,34 +879,30 @@ this.DefectTypeSetting[j].isNull = true;
 }
 for (int k = 0; k < 10; k++)
 {
-int num = k + 1;
-string text4 = iniFileHelper.IniReadValue("Setting", "Bin" + num.ToString());
-if (!string.IsNullOrEmpty(text4))
+string binValue = iniFileHelper.IniReadValue("Setting", "Bin" + (k + 1));
+if (!string.IsNullOrEmpty(binValue))
 {
 this.BinLimit[k].isEnabled = true;
 // The value has the form "low,high", with one side left empty to mean no limit. "0.5,2" is Normal,
 // ",2" is NoLowLimit and "5," is NoHighLimit. A value without a comma has no second field.
-string[] array = text4.Split(new char[]
-{
-','
-});
-if (string.IsNullOrEmpty(array[0]))
+string[] fields = binValue.Split(',');
+if (string.IsNullOrEmpty(fields[0]))
 {
 this.BinLimit[k].type = LimitType.NoLowLimit;
 this.BinLimit[k].low = null;
-this.BinLimit[k].high = new double?(Convert.ToDouble(array[1]));
+this.BinLimit[k].high = Convert.ToDouble(fields[1]);
 }
-else if (string.IsNullOrEmpty(array[1]))
+else if (string.IsNullOrEmpty(fields[1]))
 {
 this.BinLimit[k].type = LimitType.NoHighLimit;
-this.BinLimit[k].low = new double?(Convert.ToDouble(array[0]));
+this.BinLimit[k].low = Convert.ToDouble(fields[0]);
 this.BinLimit[k].high = null;
 }
-else if (!(string.IsNullOrEmpty(array[0]) || string.IsNullOrEmpty(array[1])))
+else if (!(string.IsNullOrEmpty(fields[0]) || string.IsNullOrEmpty(fields[1])))
 {
 this.BinLimit[k].type = LimitType.Normal;
-this.BinLimit[k].low = new double?(Convert.ToDouble(array[0]));
-this.BinLimit[k].high = new double?(Convert.ToDouble(array[1]));
+this.BinLimit[k].low = Convert.ToDouble(fields[0]);
+this.BinLimit[k].high = Convert.ToDouble(fields[1]);
 }
 }
 else
@@ -954,14 +944,11 @@ this.EdgeExclusionEnabled = this.ckbEEEnabled.Checked;
 this.EdgeExclusion = Convert.ToDouble(this.txtEdgeExclusionSize.Text);
 for (int i = 0; i < 10; i++)
 {
-bool @checked = this.boxPin[i].Checked;
-string text = this.txtX[i].Text;
-string text2 = this.txtY[i].Text;
-if (@checked)
+if (this.boxPin[i].Checked)
 {
 this.PinPos[i].isEnabled = true;
-this.PinPos[i].x = Convert.ToDouble(text);
-this.PinPos[i].y = Convert.ToDouble(text2);
+this.PinPos[i].x = Convert.ToDouble(this.txtX[i].Text);
+this.PinPos[i].y = Convert.ToDouble(this.txtY[i].Text);
 }
 else
 {
@@ -970,35 +957,34 @@ this.PinPos[i].isEnabled = false;
 }
 for (int j = 0; j < 10; j++)
 {
-bool @checked = this.boxBin[j].Checked;
-if (@checked)
+if (this.boxBin[j].Checked)
 {
 this.BinLimit[j].isEnabled = true;
-string text3 = this.txtLow[j].Text;
-string text4 = this.txtHigh[j].Text;
+string lowText = this.txtLow[j].Text;
+string highText = this.txtHigh[j].Text;
 // An empty box and "NA" both mean no limit, which matches what UpdateUI shows for a missing limit,
 // so values survive a round trip. A bin with neither limit bounds nothing and is left unused.
-if ((string.IsNullOrEmpty(text3) || text3 == "NA") && (string.IsNullOrEmpty(text4) || text4 == "NA"))
+if ((string.IsNullOrEmpty(lowText) || lowText == "NA") && (string.IsNullOrEmpty(highText) || highText == "NA"))
 {
 this.BinLimit[j].isEnabled = false;
 }
-else if (string.IsNullOrEmpty(text3) || text3 == "NA")
+else if (string.IsNullOrEmpty(lowText) || lowText == "NA")
 {
 this.BinLimit[j].type = LimitType.NoLowLimit;
 this.BinLimit[j].low = null;
-this.BinLimit[j].high = new double?(Convert.ToDouble(text4));
+this.BinLimit[j].high = Convert.ToDouble(highText);
 }
-else if (string.IsNullOrEmpty(text4) || text4 == "NA")
+else if (string.IsNullOrEmpty(highText) || highText == "NA")
 {
 this.BinLimit[j].type = LimitType.NoHighLimit;
-this.BinLimit[j].low = new double?(Convert.ToDouble(text3));
+this.BinLimit[j].low = Convert.ToDouble(lowText);
 this.BinLimit[j].high = null;
 }
-else if (!(string.IsNullOrEmpty(text3) || text3 == "NA" || string.IsNullOrEmpty(text4) || text4 == "NA"))
+else if (!(string.IsNullOrEmpty(lowText) || lowText == "NA" || string.IsNullOrEmpty(highText) || highText == "NA"))
 {
 this.BinLimit[j].type = LimitType.Normal;
-this.BinLimit[j].low = new double?(Convert.ToDouble(text3));
-this.BinLimit[j].high = new double?(Convert.ToDouble(text4));
+this.BinLimit[j].low = Convert.ToDouble(lowText);
+this.BinLimit[j].high = Convert.ToDouble(highText);
 }
 }
 else
@@ -1008,13 +994,13 @@ this.BinLimit[j].isEnabled = false;
 }
 for (int k = 0; k < 10; k++)
 {
-string text5 = this.txtType[k].Text;
+string typeName = this.txtType[k].Text;
 // An empty name marks the row as unused. Its checkbox and exclusion box are then not read.
-if (!string.IsNullOrEmpty(text5))
+if (!string.IsNullOrEmpty(typeName))
 {
 this.DefectTypeSetting[k].isNull = false;
 this.defectTypeSetting[k].isEnabled = this.boxType[k].Checked;
-this.DefectTypeSetting[k].strType = text5;
+this.DefectTypeSetting[k].strType = typeName;
 // "NA" or an empty box both store a null exclusion size, and the file then gets an empty third
 // field.
 if (this.txtTypeExclusion[k].Text == "NA" || this.txtTypeExclusion[k].Text == "")
@@ -1023,7 +1009,7 @@ this.DefectTypeSetting[k].exclusionSize = null;
 }
 else
 {
-this.DefectTypeSetting[k].exclusionSize = new double?(Convert.ToDouble(this.txtTypeExclusion[k].Text));
+this.DefectTypeSetting[k].exclusionSize = Convert.ToDouble(this.txtTypeExclusion[k].Text);
 }
 }
 else
@@ -1040,10 +1026,10 @@ this.CountLimit = Convert.ToInt16(this.txtCountLimit.Text);
 private void SaveSettingToConfigFile()
 {
 string executableDirectory = IniFileHelper.GetThisExecutableDirectory();
-string text = this.cmbConfigList.SelectedItem.ToString();
+string selectedConfigName = this.cmbConfigList.SelectedItem.ToString();
 // This overwrites the file of the config currently selected in the combo, not necessarily the
 // default one.
-string file = executableDirectory + text + ".ini";
+string file = executableDirectory + selectedConfigName + ".ini";
 IniFileHelper iniFileHelper = new IniFileHelper(file);
 iniFileHelper.IniWriteValue("Setting", "WaferCenterX", this.WaferCenterX.ToString());
 iniFileHelper.IniWriteValue("Setting", "WaferCenterY", this.WaferCenterY.ToString());
@@ -1053,28 +1039,22 @@ iniFileHelper.IniWriteValue("Setting", "EnableEdgeExclusion", this.EdgeExclusion
 iniFileHelper.IniWriteValue("Setting", "EdgeExclusion", this.EdgeExclusion.ToString());
 for (int i = 0; i < 10; i++)
 {
-bool isEnabled = this.PinPos[i].isEnabled;
-if (isEnabled)
+if (this.PinPos[i].isEnabled)
 {
-int num = i + 1;
-iniFileHelper.IniWriteValue("Setting", "Pin" + num.ToString() + "X", this.pinPos[i].x.ToString());
-num = i + 1;
-iniFileHelper.IniWriteValue("Setting", "Pin" + num.ToString() + "Y", this.pinPos[i].y.ToString());
+iniFileHelper.IniWriteValue("Setting", "Pin" + (i + 1) + "X", this.pinPos[i].x.ToString());
+iniFileHelper.IniWriteValue("Setting", "Pin" + (i + 1) + "Y", this.pinPos[i].y.ToString());
 }
 else
 {
-int num = i + 1;
 // Empty X and Y are what the reader treats as a disabled pin, so the stored coordinates are
 // dropped rather than kept.
-iniFileHelper.IniWriteValue("Setting", "Pin" + num.ToString() + "X", "");
-num = i + 1;
-iniFileHelper.IniWriteValue("Setting", "Pin" + num.ToString() + "Y", "");
+iniFileHelper.IniWriteValue("Setting", "Pin" + (i + 1) + "X", "");
+iniFileHelper.IniWriteValue("Setting", "Pin" + (i + 1) + "Y", "");
 }
 }
 for (int j = 0; j < 10; j++)
 {
-bool isEnabled = this.BinLimit[j].isEnabled;
-if (isEnabled)
+if (this.BinLimit[j].isEnabled)
 {
 switch (this.BinLimit[j].type)
 {
@@ -1104,11 +1084,11 @@ string strType = this.DefectTypeSetting[k].strType;
 // A row marked null is written empty, even though the slot still holds its old name.
 if (!this.DefectTypeSetting[k].isNull)
 {
-string text2 = this.DefectTypeSetting[k].isEnabled ? "1" : "0";
-string text3 = (!this.DefectTypeSetting[k].exclusionSize.HasValue) ? "" : this.DefectTypeSetting[k].exclusionSize.ToString();
+string enabledFlag = this.DefectTypeSetting[k].isEnabled ? "1" : "0";
+string exclusionText = (!this.DefectTypeSetting[k].exclusionSize.HasValue) ? "" : this.DefectTypeSetting[k].exclusionSize.ToString();
 // The name is written as typed, so a comma in it breaks the three-field split when read back. An
 // empty third field means no exclusion size.
-iniFileHelper.IniWriteValue("Setting", "DefectType" + (k + 1).ToString(), text2 + "," + strType + "," + text3);
+iniFileHelper.IniWriteValue("Setting", "DefectType" + (k + 1).ToString(), enabledFlag + "," + strType + "," + exclusionText);
 }
 else
 {
