@@ -590,15 +590,6 @@ namespace Defect_Analysis
             chartDefectMap.Series[1].Points.DataBindXY(edgeX, edgeY);
 
             // Scatter Chart
-            int _count = defectAll.Count;
-            double[] _X = new double[_count];
-            double[] _Y = new double[_count];
-            for (int i = 0; i < _count; i++)
-            {
-                _X[i] = defectAll[i].x;
-                _Y[i] = defectAll[i].y;
-            }
-
             int[] countType = new int[defectTypeCnt];
             for (int i = 0; i < defectTypeCnt; i++)
             {
@@ -620,15 +611,15 @@ namespace Defect_Analysis
                 chartDefectMap.Series[mConfigHelper.TypeSetting[i].strType].LegendText = mConfigHelper.TypeSetting[i].strType + ": " + infos[i].Count;
             }
 
-            double[] _trueX = new double[defectJudge.Count];
-            double[] _trueY = new double[defectJudge.Count];
+            double[] judgeX = new double[defectJudge.Count];
+            double[] judgeY = new double[defectJudge.Count];
             for (int i = 0; i < defectJudge.Count; i++)
             {
-                _trueX[i] = defectJudge[i].x;
-                _trueY[i] = defectJudge[i].y;
+                judgeX[i] = defectJudge[i].x;
+                judgeY[i] = defectJudge[i].y;
             }
 
-            chartDefectMap.Series["TopJudge"].Points.DataBindXY(_trueX, _trueY);
+            chartDefectMap.Series["TopJudge"].Points.DataBindXY(judgeX, judgeY);
             chartDefectMap.Series["TopJudge"].LegendText = "Top>" + mConfigHelper.SizeThres + "um: " + defectJudge.Count;
         }
 
@@ -981,7 +972,6 @@ namespace Defect_Analysis
                 return;
             }
 
-            selectedPiece = new WaferPieceInfo();
             string selectedWaferID = listBoxWaferList.SelectedItem.ToString();
             // The wafer is looked up by ID in the loaded lot. If two entries share an ID, only the
             // first is ever shown.
